@@ -6,56 +6,6 @@ using UnityEngine.SocialPlatforms;
 
 public partial class GameManager : MonoBehaviour
 {
-    public GameObject Reputation;
-    public GameObject Territory;
-    public GameObject Operations;
-    public GameObject customization;
-    public GameObject store;
-    public GameObject inlinewebView;
-    public GameObject ClaimGift;
-    public GameObject fbi;
-    public GameObject farm;
-    public GameObject commonPopUp;
-    public GameObject MagicBallPopUp;
-    public GameObject autoclickerPopUp;
-    public GameObject farmUnlockpopup;
-
-    public GameObject fbiGreen;
-    public GameObject fbiRed;
-    public GameObject fbiclaimReward;
-
-    public GameObject tutorial;
-    public GameObject tutorial1;
-    public GameObject tutorial2;
-    public GameObject tutoria3;
-    public GameObject tutorial4;
-
-    public GameObject QuitApplication;
-    public GameObject storePopUp;
-    public GameObject customizePopup;
-    int gamescore = 0;
-    int adBufferTimer = 0;
-    public UILabel reputationCashBoost;
-    public GameObject[] ships;
-    public GameObject[] customizeShowAdObjects;
-
-    public UILabel[] reputationLevel;
-    public UILabel[] reputationPrice;
-    public UILabel[] reputationBenifit;
-    public UISprite[] reputationLock;
-
-
-
-    public UILabel[] territoriesLevel;
-    public UILabel[] territoriesPrice;
-    public UILabel[] territoriesBenifit;
-    public UILabel[] CustomizePrice;
-    public UILabel[] CustomUnlockLevelLabel;
-    public UISprite[] CustomizeShip;
-    public UISprite[] CustomizeShipBG;
-    bool territoryBool = false;
-    bool reputationBool = false;
-    bool operationBool = false;
 
     public void CustomizeClick()
     {

@@ -7,18 +7,6 @@ using UnityEngine.SocialPlatforms.Impl;
 
 public partial class GameManager : MonoBehaviour {
 
-    public GameObject storePopUp;
-
-    private System.Numerics.BigInteger mynumber;
-
-    private int gamescore;
-    public UILabel gameScoreLabel;
-
-    public UILabel[] reputationLevel;
-    public UILabel[] reputationPrice;
-    public UILabel[] reputationBenifit;
-    public UISprite[] reputationTransperntBox;
-    public UISprite[] reputationLock;
 
 
     public void SchwagDealerClick()

@@ -165,6 +165,12 @@ public partial class GameManager : MonoBehaviour {
         }
         rankingTransperntBox[7].gameObject.SetActive(true);
     }
+    void ScreenshotFinishedSaving()
+    {
+        savedImagePath = System.IO.Path.Combine(Application.persistentDataPath, "screenshot.png");
+        ScreenCapture.CaptureScreenshot(savedImagePath);
+        GeneralSharingiOSBridge.ShareImage(savedImagePath, "");
+    }
     public void rateUs()
     {
         Prime31.EtceteraAndroid.openReviewPageInPlayStore(false);

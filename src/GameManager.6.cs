@@ -7,6 +7,7 @@
  * the player takes the next slot, and every remaining rival moves down one slot and one rank. The
  * centering coroutine starts only after the layout is final.
  */
+using System.Collections;
 using System.Numerics;
 using UnityEngine;
 using UnityEngine.UI;
@@ -1057,5 +1058,14 @@ public partial class GameManager : MonoBehaviour
         // positions. As a Unity coroutine it runs on this MonoBehaviour and stops if the
         // GameObject is deactivated or this component is destroyed.
         StartCoroutine(UICenterOnChildfunction());
+    }
+
+    // Once the rows are placed, centers the list on the player's row, then lets it scroll freely.
+    IEnumerator UICenterOnChildfunction()
+    {
+        yield return null;
+        UICenterOnChild centerOnChild = LeaderBoardObjects[60].GetComponent<UICenterOnChild>();
+        centerOnChild.Recenter();
+        centerOnChild.enabled = false;
     }
 }
