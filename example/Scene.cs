@@ -30,6 +30,21 @@ namespace Example
         };
         const int RowsPerPanel = 29;
 
+        /// <summary>The panel each of GameManager's row arrays stands in.</summary>
+        static readonly Dictionary<string, string> PanelOfRows = new Dictionary<string, string>
+        {
+            ["TeritoryNormalObject"] = "Territory", ["TeritoryQuestionObject"] = "Territory", ["territoriesLevel"] = "Territory",
+            ["territoriesPrice"] = "Territory", ["territoriesBenifit"] = "Territory", ["territoriesTransperntBox"] = "Territory",
+            ["ReputationNormalObject"] = "Reputation", ["ReputationQuestionObject"] = "Reputation", ["reputationLevel"] = "Reputation",
+            ["reputationPrice"] = "Reputation", ["reputationBenifit"] = "Reputation", ["reputationTransperntBox"] = "Reputation",
+            ["reputationLock"] = "Reputation", ["OperationsNormalObject"] = "Operations", ["OperationsQuestionObject"] = "Operations",
+            ["OperationsLevel"] = "Operations", ["OperationsPrice"] = "Operations", ["OperationsBenifit"] = "Operations",
+            ["OperationsTransperntBox"] = "Operations", ["CustomizePrice"] = "customization", ["CustomUnlockLevelLabel"] = "customization",
+            ["CustomizeTransperntBox"] = "customization", ["CustomizeShip"] = "customization", ["CustomizeShipBG"] = "customization",
+            ["customizeShowAdObjects"] = "customization", ["storeTransperntBox"] = "store", ["rankingTransperntBox"] = "store",
+            ["commonIAPPopupLables"] = "commonIAPPopup", ["leaderBoardRankLabels"] = "leaderboardScroll", ["fbicards"] = "fbi",
+        };
+
         /// <summary>Objects the game opens from a click or a callback: they start hidden.</summary>
         static readonly HashSet<string> Hidden = new HashSet<string>
         {
@@ -66,8 +81,10 @@ namespace Example
             ship.transform.localPosition = new Vector3(0, -300, 0);
             gm.shipsobject = ship;
             gm.ships = Enumerable.Range(1, RowsPerPanel).Select(i => Make("Ship" + i, ship.transform, typeof(Collider))).ToArray();
+            foreach (var s in gm.ships) s.SetActive(false);
             gm.labels = new[] { Prefab("cash", typeof(destroythisobject3)) };
-            gm.leaderboardScroll = Make("leaderboardScroll", gm.transform, typeof(UIPanel));
+            gm.store = Make("store", gm.transform);
+            gm.leaderboardScroll = Make("leaderboardScroll", gm.store.transform, typeof(UIPanel));
             gm.LeaderBoardObjects = Enumerable.Range(0, 61).Select(i => Make("LeaderBoardObjects[" + i + "]", gm.leaderboardScroll.transform)).ToArray();
             gm.LeaderBoardObjects[60].AddComponent<UICenterOnChild>();
             gm.magicballSprite = Make("magicballSprite", gm.transform, typeof(UI2DSpriteAnimation));
@@ -155,7 +172,8 @@ namespace Example
                     {
                         int length = Lengths.TryGetValue(type.Name + "." + field.Name, out var n) ? n : RowsPerPanel;
                         var array = Array.CreateInstance(fieldType.GetElementType(), length);
-                        for (int i = 0; i < length; i++) array.SetValue(Blank(field.Name + "[" + i + "]", fieldType.GetElementType(), behaviour.transform), i);
+                        var parent = PanelOfRows.TryGetValue(field.Name, out var panel) ? ((GameObject)type.GetField(panel).GetValue(behaviour)).transform : behaviour.transform;
+                        for (int i = 0; i < length; i++) array.SetValue(Blank(field.Name + "[" + i + "]", fieldType.GetElementType(), parent), i);
                         field.SetValue(behaviour, array);
                     }
                     else if (IsSceneObject(fieldType) || fieldType == typeof(AudioClip))
