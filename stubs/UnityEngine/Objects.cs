@@ -103,6 +103,9 @@ namespace UnityEngine
     {
         bool enabledField = true;
         internal bool awoken, started;
+        bool? hasUpdate, hasLateUpdate;
+        internal bool HasUpdate => hasUpdate ??= Player.Has(this, "Update");
+        internal bool HasLateUpdate => hasLateUpdate ??= Player.Has(this, "LateUpdate");
 
         public bool enabled
         {

@@ -66,17 +66,18 @@ namespace UnityEngine
             Time.deltaTime = seconds * Time.timeScale;
             Time.time += Time.deltaTime;
             Time.frameCount++;
-            foreach (var b in Behaviours().Where(b => !b.started && b.enabled && b.awoken).ToList())
+            var behaviours = Behaviours().ToList();
+            foreach (var b in behaviours.Where(b => !b.started && b.enabled && b.awoken).ToList())
             {
                 b.started = true;
                 if (Call(b, "Start") is IEnumerator e) StartCoroutine((MonoBehaviour)b, e, null);
             }
             Triggers();
-            foreach (var b in Behaviours().Where(b => b.started && b.enabled).ToList())
+            foreach (var b in behaviours.Where(b => b.started && b.HasUpdate).ToList())
                 if (b.isActiveAndEnabled && !b.destroyed) Call(b, "Update");
             RunInvokes();
             RunCoroutines();
-            foreach (var b in Behaviours().Where(b => b.started && b.enabled).ToList())
+            foreach (var b in behaviours.Where(b => b.started && b.HasLateUpdate).ToList())
                 if (b.isActiveAndEnabled && !b.destroyed) Call(b, "LateUpdate");
             tapThisFrame = false; tapped = null; keyThisFrame = KeyCode.None;
             RunDestroyQueue();
