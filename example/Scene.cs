@@ -111,16 +111,18 @@ namespace Example
             Fill(shots);
 
             var comets = Add<commetTrigger>("comet", Root.transform);
-            for (int i = 0; i < 3; i++)
+            for (int i = 0; i < 5; i++)
                 Make("comet" + (i + 1), comets.transform, typeof(Collider)).transform.localPosition = new Vector3(0, 100 + 200 * i, 0);
 
             var feeder = Add<ActivateFood>("ActivateFood", Root.transform);
+            var foodParent = Make("myobjectpos", Root.transform);
             var feeders = new[] { typeof(foodObjects1), typeof(foodObjects2), typeof(foodObjects3), typeof(foodObjects4), typeof(foodObjects5) };
             feeder.fooditems = feeders.Select(t => Make(t.Name, Root.transform, t)).ToArray();
             foreach (var (item, type) in feeder.fooditems.Zip(feeders))
             {
                 var behaviour = item.GetComponent(type);
                 behaviour.GetType().GetField("food").SetValue(behaviour, Enumerable.Range(0, 5).Select(i => Prefab(item.name + "Food" + i, typeof(foodMovement))).ToArray());
+                behaviour.GetType().GetField("myobjectpos").SetValue(behaviour, foodParent);
                 Fill(behaviour);
                 ((GameObject)behaviour.GetType().GetField("activatepos").GetValue(behaviour)).transform.localPosition = new Vector3(0, 700, 0);
             }
