@@ -73,7 +73,8 @@ public class bullets : MonoBehaviour
             !gm.customization.activeSelf && !gm.farm.activeSelf && !gm.store.activeSelf && !gm.ClaimGift.activeSelf && !gm.fbi.activeSelf &&
             !gm.commonPopUp.activeSelf && !gm.MagicBallPopUp.activeSelf && !gm.inlinewebView.activeSelf && !gm.autoclickerPopUp.activeSelf &&
             !gm.farmUnlockpopup.activeSelf && !gm.fbiGreen.activeSelf && !gm.fbiRed.activeSelf && !gm.fbiclaimReward.activeSelf &&
-            !gm.tutorial.activeSelf && !gm.tutorial1.activeSelf && !gm.tutorial2.activeSelf && !gm.tutoria3.activeSelf && !gm.QuitApplication.activeSelf)
+            !gm.tutorial.activeSelf && !gm.tutorial1.activeSelf && !gm.tutorial2.activeSelf && !gm.tutoria3.activeSelf && !gm.tutorial4.activeSelf && !gm.QuitApplication.activeSelf &&
+            !gm.storePopUp.activeSelf && !gm.customizePopup.activeSelf)
         {
             RaycastHit hit;
             target = ReturnClickedObject(out hit);

@@ -1,5 +1,5 @@
 // Stand-in for Prime31's AdMob plugin (a service, not rebuilt): a requested interstitial or rewarded video is ready
-// once and used up when shown; a shown rewarded video raises the reward event as if watched to the end.
+// once and used up when shown; a shown rewarded video raises the reward event on the next frame, as if watched to the end.
 using System;
 using UnityEngine;
 
@@ -28,7 +28,8 @@ namespace Prime31
             if (!rewardedReady) return;
             rewardedReady = false;
             Player.Say("AdMob showed a rewarded video.");
-            rewardBasedAdRewardedUserEvent?.Invoke("reward", 1f);
+            // The video plays over the game; the reward comes when it has been watched, on a later frame.
+            Player.Later(() => rewardBasedAdRewardedUserEvent?.Invoke("reward", 1f));
         }
 
         public static void destroyBanner() => Player.Say("AdMob banner removed.");

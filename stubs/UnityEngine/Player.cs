@@ -28,6 +28,7 @@ namespace UnityEngine
         public static IReadOnlyList<GameObject> Objects => objects;
         static readonly List<Invocation> invokes = new List<Invocation>();
         static readonly List<Coroutine> routines = new List<Coroutine>();
+        static readonly List<Action> later = new List<Action>();
         static readonly List<(Object target, float at)> destroyQueue = new List<(Object, float)>();
         static readonly HashSet<(Collider, Collider)> touching = new HashSet<(Collider, Collider)>();
         static readonly Dictionary<Collider, Vector3> lastPositions = new Dictionary<Collider, Vector3>();
@@ -49,7 +50,7 @@ namespace UnityEngine
         /// <summary>Empties the scene and the clock, as a new start of the player.</summary>
         public static void Reset()
         {
-            objects.Clear(); invokes.Clear(); routines.Clear(); destroyQueue.Clear();
+            objects.Clear(); invokes.Clear(); later.Clear(); routines.Clear(); destroyQueue.Clear();
             touching.Clear(); lastPositions.Clear(); Said.Clear(); Exceptions.Clear();
             Time.time = 0f; Time.deltaTime = 0f; Time.timeScale = 1f; Time.frameCount = 0;
             QuitRequested = false; tapped = null; tapThisFrame = false; keyThisFrame = KeyCode.None;
@@ -61,11 +62,21 @@ namespace UnityEngine
 
         public static void Frame() => Frame(FrameSeconds);
 
+        /// <summary>What an outside service answers on the next frame (a watched video's reward).</summary>
+        internal static void Later(Action action) => later.Add(action);
+
+        static void Guard(Action action)
+        {
+            try { action(); }
+            catch (Exception e) { Log(e); }
+        }
+
         public static void Frame(float seconds)
         {
             Time.deltaTime = seconds * Time.timeScale;
             Time.time += Time.deltaTime;
             Time.frameCount++;
+            foreach (var action in later.ToList()) { later.Remove(action); Guard(action); }
             var behaviours = Behaviours().ToList();
             foreach (var b in behaviours.Where(b => !b.started && b.enabled && b.awoken).ToList())
             {
