@@ -736,6 +736,7 @@ public partial class GameManager : MonoBehaviour
 		}
 		
 		Prime31.AdMob.requestRewardBasedAd ("YOUR_ADMOB_REWARDED_UNIT_ID_ANDROID", "YOUR_ADMOB_REWARDED_UNIT_ID_IOS");
+		Prime31.AdMob.rewardBasedAdRewardedUserEvent += rewardBasedAdRewardedUserEvent;
 		
 		//FlurryAnalytics
 		

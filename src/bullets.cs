@@ -414,6 +414,8 @@ public class bullets : MonoBehaviour
 
     IEnumerator TapCountfunction()
     {
+        if (PlayerPrefs.GetInt("magicmoneyperclicktwohours") == 1)
+            PlayerPrefs.SetString("gamescore", (BigInteger.Parse(PlayerPrefs.GetString("gamescore")) + BigInteger.Parse(PlayerPrefs.GetString("tatalreput")) * 25 / 100 * System.Math.Min(tapCount, 3)).ToString());
         if (tapCount == 1)
         {
             BigInteger first = BigInteger.Parse(PlayerPrefs.GetString("tatalreput"));

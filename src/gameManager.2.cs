@@ -239,7 +239,7 @@ public partial class GameManager : MonoBehaviour
 			BigInteger redValue4 = (BigInteger.Multiply (BigInteger.Parse (PlayerPrefs.GetString ("gamescore")), BigInteger.Parse ("40")));
 			BigInteger finalval4 = BigInteger.Divide (redValue4, BigInteger.Parse ("100"));
 			redLabel.text = "Pay Penalty  " + Calculations (finalval4.ToString ());
-			greenLabel.text = "Pay 3 x Wildcard";
+			greenLabel.text = "Pay 4 x Wildcard";
 			wildcardLabel.text = "X " + PlayerPrefs.GetInt ("wildcards");
 			PlayerPrefs.SetInt ("trackfbi5", 1);
 			RewardfbiReduced.SetActive (true);

@@ -14,14 +14,14 @@ namespace UnityEngine
         internal MonoBehaviour owner;
         internal string methodName;
         internal readonly Stack<IEnumerator> stack = new Stack<IEnumerator>();
-        internal float resumeAt;
+        internal double resumeAt;
         internal Coroutine waitFor;
         internal bool done;
     }
 
     public static class Player
     {
-        sealed class Invocation { public MonoBehaviour owner; public string method; public float due, repeat; }
+        sealed class Invocation { public MonoBehaviour owner; public string method; public double due; public float repeat; }
 
         internal static readonly List<GameObject> objects = new List<GameObject>();
         /// <summary>Every object of the scene, in the order it was made.</summary>
@@ -29,13 +29,16 @@ namespace UnityEngine
         static readonly List<Invocation> invokes = new List<Invocation>();
         static readonly List<Coroutine> routines = new List<Coroutine>();
         static readonly List<Action> later = new List<Action>();
-        static readonly List<(Object target, float at)> destroyQueue = new List<(Object, float)>();
+        static readonly List<(Object target, double at)> destroyQueue = new List<(Object, double)>();
         static readonly HashSet<(Collider, Collider)> touching = new HashSet<(Collider, Collider)>();
         static readonly Dictionary<Collider, Vector3> lastPositions = new Dictionary<Collider, Vector3>();
 
         /// <summary>Game seconds one frame lasts.</summary>
         public static float FrameSeconds = 0.05f;
         public static bool QuitRequested { get; internal set; }
+        /// <summary>Game time in seconds, kept in double so that long waits don't drift.</summary>
+        internal static double now;
+        const double Epsilon = 1e-6;
         /// <summary>The lines a player would notice from the stand-ins (an ad shown, an address opened …).</summary>
         public static readonly List<string> Said = new List<string>();
         /// <summary>Exceptions thrown by the scripts, logged as Unity logs them.</summary>
@@ -52,7 +55,7 @@ namespace UnityEngine
         {
             objects.Clear(); invokes.Clear(); later.Clear(); routines.Clear(); destroyQueue.Clear();
             touching.Clear(); lastPositions.Clear(); Said.Clear(); Exceptions.Clear();
-            Time.time = 0f; Time.deltaTime = 0f; Time.timeScale = 1f; Time.frameCount = 0;
+            now = 0; Time.deltaTime = 0f; Time.timeScale = 1f; Time.frameCount = 0;
             QuitRequested = false; tapped = null; tapThisFrame = false; keyThisFrame = KeyCode.None;
             PlayerPrefs.Reload();
             Prime31.AdMob.Reset();
@@ -74,7 +77,7 @@ namespace UnityEngine
         public static void Frame(float seconds)
         {
             Time.deltaTime = seconds * Time.timeScale;
-            Time.time += Time.deltaTime;
+            now += Time.deltaTime;
             Time.frameCount++;
             foreach (var action in later.ToList()) { later.Remove(action); Guard(action); }
             var behaviours = Behaviours().ToList();
@@ -97,7 +100,7 @@ namespace UnityEngine
         /// <summary>Runs the game for that much game time, a frame at a time.</summary>
         public static void Run(float seconds)
         {
-            for (float t = 0; t < seconds - 1e-4f && !QuitRequested; t += FrameSeconds) Frame();
+            for (long n = (long)Math.Round(seconds / FrameSeconds); n > 0 && !QuitRequested; n--) Frame();
         }
 
         /// <summary>A tap on the object (its position on the screen) for one frame.</summary>
@@ -193,7 +196,7 @@ namespace UnityEngine
         // ---- Invoke ----------------------------------------------------------------------------------------
 
         internal static void AddInvoke(MonoBehaviour owner, string method, float time, float repeat) =>
-            invokes.Add(new Invocation { owner = owner, method = method, due = Time.time + time, repeat = repeat });
+            invokes.Add(new Invocation { owner = owner, method = method, due = now + time, repeat = repeat });
 
         internal static void CancelInvoke(MonoBehaviour owner, string method) =>
             invokes.RemoveAll(i => i.owner == owner && (method == null || i.method == method));
@@ -202,7 +205,7 @@ namespace UnityEngine
 
         static void RunInvokes()
         {
-            foreach (var i in invokes.Where(i => i.due <= Time.time + 1e-4f).OrderBy(i => i.due).ToList())
+            foreach (var i in invokes.Where(i => i.due <= now + Epsilon).OrderBy(i => i.due).ToList())
             {
                 if (!invokes.Contains(i)) continue;
                 if (i.repeat > 0f) i.due += i.repeat; else invokes.Remove(i);
@@ -236,7 +239,7 @@ namespace UnityEngine
         static void RunCoroutines()
         {
             foreach (var c in routines.ToList())
-                if (!c.done && (c.waitFor == null || c.waitFor.done) && c.resumeAt <= Time.time + 1e-4f) Step(c);
+                if (!c.done && (c.waitFor == null || c.waitFor.done) && c.resumeAt <= now + Epsilon) Step(c);
         }
 
         static void Step(Coroutine c)
@@ -250,10 +253,10 @@ namespace UnityEngine
                 if (!more) { if (c.stack.Count > 0) c.stack.Pop(); continue; }
                 switch (c.stack.Peek().Current)
                 {
-                    case WaitForSeconds w: c.resumeAt = Time.time + w.seconds; return;
-                    case Coroutine inner: c.waitFor = inner; c.resumeAt = 0f; return;
+                    case WaitForSeconds w: c.resumeAt = now + w.seconds; return;
+                    case Coroutine inner: c.waitFor = inner; c.resumeAt = 0; return;
                     case IEnumerator nested: c.stack.Push(nested); continue;
-                    default: c.resumeAt = Time.time + 1e-3f; return;
+                    default: c.resumeAt = now + Epsilon * 10; return;
                 }
             }
             c.done = true;
@@ -326,12 +329,12 @@ namespace UnityEngine
         internal static void Destroy(Object target, float delay)
         {
             if (target is null || target.destroyed) return;
-            destroyQueue.Add((target, Time.time + delay));
+            destroyQueue.Add((target, now + delay));
         }
 
         static void RunDestroyQueue()
         {
-            foreach (var item in destroyQueue.Where(d => d.at <= Time.time + 1e-4f).ToList())
+            foreach (var item in destroyQueue.Where(d => d.at <= now + Epsilon).ToList())
             {
                 destroyQueue.Remove(item);
                 if (item.target is GameObject go) DestroyObject(go);
