@@ -169,7 +169,7 @@ public partial class GameManager : MonoBehaviour {
     {
         savedImagePath = System.IO.Path.Combine(Application.persistentDataPath, "screenshot.png");
         ScreenCapture.CaptureScreenshot(savedImagePath);
-        GeneralSharingiOSBridge.ShareImage(savedImagePath, "");
+        GeneralSharingiOSBridge.ShareImage(savedImagePath);
     }
     public void rateUs()
     {

@@ -2,8 +2,8 @@ using UnityEngine;
 
 public class GeneralSharingiOSBridge
 {
-	public static void ShareImage(string imagePath, string message)
+	public static void ShareImage(string imagePath)
 	{
-		ShareSheet.Share(imagePath, message);
+		ShareSheet.Share(imagePath);
 	}
 }

@@ -4,8 +4,8 @@ using UnityEngine;
 
 public static class ShareSheet
 {
-    public static void Share(string imagePath, string message)
+    public static void Share(string imagePath)
     {
-        Player.Say("Share sheet opened with " + imagePath + (File.Exists(imagePath) ? "" : " (missing)") + ": " + message);
+        Player.Say("Share sheet opened with " + imagePath + (File.Exists(imagePath) ? "." : " (missing)."));
     }
 }

@@ -102,7 +102,7 @@ namespace Tests
             Game.Click(game, "share");
             var path = Game.Field<string>(game, "savedImagePath");
             Assert.True(File.Exists(path));
-            Assert.Contains("Share sheet opened with " + path + ": ", Player.Said);
+            Assert.Contains("Share sheet opened with " + path + ".", Player.Said);
             Assert.True(game.rankingTransperntBox[7].gameObject.activeSelf);
             Assert.Empty(Player.Exceptions);
         }
