@@ -109,9 +109,7 @@ namespace Tests
         [Fact]
         public void InterstitialsShowAtLaunchAndOnAPanelButNotAfterNoAdsWasBought()
         {
-            var game = Game.Fresh();
-            PlayerPrefs.SetInt("didtutorialfinish", 1);
-            game = Game.Restart();
+            var game = Game.Played();
             Player.Run(6f);
             Assert.Contains("AdMob showed an interstitial.", Player.Said);
             Game.Click(game, "OperationsClick");

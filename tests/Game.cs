@@ -20,6 +20,15 @@ namespace Tests
             return Restart(quit: false);
         }
 
+        /// <summary>A saved game past the tutorial, so taps fire and the panel gate lets panels open.</summary>
+        public static GameManager Played()
+        {
+            Fresh();
+            PlayerPrefs.SetInt("didtutorialfinish", 1);
+            PlayerPrefs.SetInt("tutorialHand", 1);
+            return Restart();
+        }
+
         /// <summary>Quits (prefs are written) and starts again on the same data folder.</summary>
         public static GameManager Restart(bool quit = true)
         {

@@ -7,15 +7,6 @@ namespace Tests
 {
     public class SceneTests
     {
-        /// <summary>A saved game past the tutorial, so a tap on the ship fires.</summary>
-        static GameManager Played()
-        {
-            Game.Fresh();
-            PlayerPrefs.SetInt("didtutorialfinish", 1);
-            PlayerPrefs.SetInt("tutorialHand", 1);
-            return Game.Restart();
-        }
-
         static GameObject[] Shown(string name) =>
             Player.Objects.Where(o => o.name.StartsWith(name) && o.activeInHierarchy).ToArray();
 
@@ -43,7 +34,7 @@ namespace Tests
         [Fact]
         public void TapFiresAPooledBulletThatGoesBackAfterTwoSeconds()
         {
-            var game = Played();
+            var game = Game.Played();
             Game.Tap();
             var bullet = Assert.Single(Shown("bullet0(Clone)"));
             float start = bullet.transform.position.y;
@@ -75,7 +66,7 @@ namespace Tests
         [Fact]
         public void BulletHitsDropFoodAndFiveHitsRemoveTheComets()
         {
-            Played();
+            Game.Played();
             var comets = GameObject.Find("comet");
             Game.Tap();
             Player.Run(0.7f);

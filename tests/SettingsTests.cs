@@ -6,19 +6,10 @@ namespace Tests
 {
     public class SettingsTests
     {
-        /// <summary>A saved game past the tutorial, so the panel gate lets the settings open.</summary>
-        static GameManager Played()
-        {
-            Game.Fresh();
-            PlayerPrefs.SetInt("didtutorialfinish", 1);
-            PlayerPrefs.SetInt("tutorialHand", 1);
-            return Game.Restart();
-        }
-
         [Fact]
         public void MusicSwitchedOffStaysOffAfterARestart()
         {
-            var game = Played();
+            var game = Game.Played();
             Game.Click(game, "RankingClick");
             Assert.True(game.settingScroll.activeInHierarchy);
             Assert.True(game.musicoff.activeSelf);
@@ -43,7 +34,7 @@ namespace Tests
         [Fact]
         public void LeaderboardPlacesThePlayerByScoreAndCentersOnTheRow()
         {
-            var game = Played();
+            var game = Game.Played();
             var panel = game.leaderboardScroll.GetComponent<UIPanel>();
             var center = game.LeaderBoardObjects[60].GetComponent<UICenterOnChild>();
 
@@ -77,7 +68,7 @@ namespace Tests
         [Fact]
         public void SettingsLinksOpenTheirAddresses()
         {
-            var game = Played();
+            var game = Game.Played();
             Game.Click(game, "connectfb");
             Assert.Contains("Opened address: https://www.facebook.com/examplegames/", Player.Said);
             Assert.True(game.rankingTransperntBox[5].gameObject.activeSelf);
@@ -98,7 +89,7 @@ namespace Tests
         [Fact]
         public void ShareHandsTheScreenshotToTheShareSheet()
         {
-            var game = Played();
+            var game = Game.Played();
             Game.Click(game, "share");
             var path = Game.Field<string>(game, "savedImagePath");
             Assert.True(File.Exists(path));
@@ -110,7 +101,7 @@ namespace Tests
         [Fact]
         public void BackKeyAsksAndYesQuitsWithTheGameSaved()
         {
-            var game = Played();
+            var game = Game.Played();
             Player.Key(KeyCode.Escape);
             Assert.True(game.QuitApplication.activeSelf);
             Game.Click(game, "applicationQuitYesClose");
@@ -130,7 +121,7 @@ namespace Tests
         [Fact]
         public void ResetWipesTheSaveAndTheNextStartIsFresh()
         {
-            var game = Played();
+            var game = Game.Played();
             Game.Click(game, "MusicOff");
             Game.Click(game, "tempSMALLExtra");
             Assert.Equal("90000000000000000000000000000000000", Game.Score);
