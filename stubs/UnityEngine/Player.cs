@@ -76,6 +76,7 @@ namespace UnityEngine
 
         public static void Frame(float seconds)
         {
+            if (QuitRequested) return;
             Time.deltaTime = seconds * Time.timeScale;
             now += Time.deltaTime;
             Time.frameCount++;
