@@ -41,8 +41,6 @@ public class UI2DSpriteAnimation : MonoBehaviour
 /// <summary>Centers the scroll list (the nearest UIPanel above) on this row while enabled.</summary>
 public class UICenterOnChild : MonoBehaviour
 {
-    public GameObject centeredObject;
-
     void OnEnable() => Recenter();
 
     public void Recenter()
@@ -53,7 +51,6 @@ public class UICenterOnChild : MonoBehaviour
                 panel.clipOffset = new Vector2(0f, transform.localPosition.y);
                 break;
             }
-        centeredObject = gameObject;
     }
 }
 

@@ -55,7 +55,7 @@ namespace UnityEngine
         {
             objects.Clear(); invokes.Clear(); later.Clear(); routines.Clear(); destroyQueue.Clear();
             touching.Clear(); lastPositions.Clear(); Said.Clear(); Exceptions.Clear();
-            now = 0; Time.deltaTime = 0f; Time.timeScale = 1f; Time.frameCount = 0;
+            now = 0; Time.deltaTime = 0f; Time.timeScale = 1f; 
             QuitRequested = false; tapped = null; tapThisFrame = false; keyThisFrame = KeyCode.None;
             PlayerPrefs.Reload();
             Prime31.AdMob.Reset();
@@ -79,7 +79,6 @@ namespace UnityEngine
             if (QuitRequested) return;
             Time.deltaTime = seconds * Time.timeScale;
             now += Time.deltaTime;
-            Time.frameCount++;
             foreach (var action in later.ToList()) { later.Remove(action); Guard(action); }
             var behaviours = Behaviours().ToList();
             foreach (var b in behaviours.Where(b => !b.started && b.enabled && b.awoken).ToList())
@@ -202,8 +201,6 @@ namespace UnityEngine
         internal static void CancelInvoke(MonoBehaviour owner, string method) =>
             invokes.RemoveAll(i => i.owner == owner && (method == null || i.method == method));
 
-        internal static bool IsInvoking(MonoBehaviour owner, string method) => invokes.Any(i => i.owner == owner && i.method == method);
-
         static void RunInvokes()
         {
             foreach (var i in invokes.Where(i => i.due <= now + Epsilon).OrderBy(i => i.due).ToList())
@@ -283,7 +280,7 @@ namespace UnityEngine
 
         static GameObject CloneTree(GameObject source, Dictionary<Object, Object> map)
         {
-            var copy = new GameObject(source.name) { tag = source.tag };
+            var copy = new GameObject(source.name);
             copy.activeField = source.activeField;
             map[source] = copy;
             map[source.transform] = copy.transform;
