@@ -415,7 +415,11 @@ public class bullets : MonoBehaviour
     IEnumerator TapCountfunction()
     {
         if (PlayerPrefs.GetInt("magicmoneyperclicktwohours") == 1)
-            PlayerPrefs.SetString("gamescore", (BigInteger.Parse(PlayerPrefs.GetString("gamescore")) + BigInteger.Parse(PlayerPrefs.GetString("tatalreput")) * 25 / 100 * System.Math.Min(tapCount, 3)).ToString());
+        {
+            BigInteger boost = BigInteger.Parse(PlayerPrefs.GetString("tatalreput")) * 25 / 100 * System.Math.Min(tapCount, 3);
+            PlayerPrefs.SetString("gamescore", (BigInteger.Parse(PlayerPrefs.GetString("gamescore")) + boost).ToString());
+            PlayerPrefs.SetString("levelindicate", (BigInteger.Parse(PlayerPrefs.GetString("levelindicate")) + boost).ToString());
+        }
         if (tapCount == 1)
         {
             BigInteger first = BigInteger.Parse(PlayerPrefs.GetString("tatalreput"));

@@ -83,8 +83,10 @@ namespace Tests
             Game.Click(game, "watchAdpopupperClickClose");
             Player.Run(2f);
             PlayerPrefs.SetString("gamescore", "0");
+            PlayerPrefs.SetString("levelindicate", "0");
             Game.Tap();
             Assert.Equal("125", Game.Score);
+            Assert.Equal("125", PlayerPrefs.GetString("levelindicate"));
             Assert.Empty(Player.Exceptions);
         }
 

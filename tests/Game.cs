@@ -48,10 +48,6 @@ namespace Tests
         public static T Field<T>(object target, string name) =>
             (T)target.GetType().GetField(name, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic).GetValue(target);
 
-        /// <summary>Calls a private method of the game's, as a callback or Invoke would.</summary>
-        public static object Call(object target, string name, params object[] args) =>
-            target.GetType().GetMethod(name, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic).Invoke(target, args);
-
         public static string Score => PlayerPrefs.GetString("gamescore");
     }
 }

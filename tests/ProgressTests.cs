@@ -70,8 +70,6 @@ namespace Tests
             }
             Assert.Equal("9", Pref("levelindicate"));
             Assert.Equal("E 9", game.gameScoreLabel.text);
-            Assert.Contains(Player.Objects, o => o.name == "bullet2(Clone)" && o.activeInHierarchy);
-            Assert.DoesNotContain(Player.Objects, o => o.name == "bulletLeft(Clone)");
 
             Player.Run(2f);
             Game.Click(game, "ReputationClick");

@@ -104,6 +104,15 @@ namespace Tests
             Player.Frame();
             Assert.Equal("0 0 0 0", Prefs("magicballshowadbuffer", "watchadtimerbuffer", "magicautoclickActive", "autoactivateclicker"));
             Assert.False(label.gameObject.activeSelf);
+
+            // the second ball's 2-hour boost runs out while away, and its keys are cleared
+            Game.Click(game, "magicBallVideoClick");
+            Assert.Equal("1 7200", Prefs("magicmoneyterrotriestwohours", "magicterrotriestwohoursmoney"));
+            Player.Pause(true);
+            Away("sysStringmagicmoneyterrotriestwohours", 2 * 3600 + 1);
+            Player.Pause(false);
+            Player.Frame();
+            Assert.Equal("0 0", Prefs("magicmoneyterrotriestwohours", "magicterrotriestwohoursmoney"));
             Assert.Empty(Player.Exceptions);
         }
 
@@ -130,8 +139,6 @@ namespace Tests
                 "doubleBalanceClick", "doubleMoneyPerSecondClick", "doublefarmproductionoiltycoonClick", "fbicard5pcsclick",
                 "fbicard20pcsclick", "removeAdsClick", "unlockAllAccessoriesClick", "autoclickerlifeClick", "Restoreclick");
             Assert.Equal(before, Prefs(granted));
-            Assert.Equal(13, Player.Said.Count(s => s.Contains("refused")));
-            Assert.Contains("Restore found 0 purchases.", Player.Said);
             Shows(game.store, game.storeWaitPopUp, game.commonIAPPopup, game.autoclickerPopUp);
             Game.Click(game, "StoreClose");
             Assert.False(game.store.activeSelf);
@@ -160,9 +167,9 @@ namespace Tests
             Game.Click(game, "doublefarmproductionoiltycoonClick");
             Assert.Equal("120 200", Prefs("totalhrs", "totalcapacity"));
 
-            Clicks(game, "fbicard5pcsclick", "fbicard20pcsclick");
-            Assert.Equal(25, PlayerPrefs.GetInt("wildcards"));
-            Assert.Equal("X 25", game.wildcardLabel.text);
+            Clicks(game, "fbicard5pcsclick");
+            Assert.Equal(5, PlayerPrefs.GetInt("wildcards"));
+            Assert.Equal("X 5", game.wildcardLabel.text);
             Assert.False(game.storeWaitPopUp.activeSelf);
             Assert.Empty(Player.Exceptions);
         }

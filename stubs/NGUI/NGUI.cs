@@ -34,8 +34,7 @@ public class UIPanel : UIRect
 
 public class UI2DSpriteAnimation : MonoBehaviour
 {
-    public bool isPlaying { get; private set; }
-    public void Play() => isPlaying = true;
+    public void Play() { }
 }
 
 /// <summary>Centers the scroll list (the nearest UIPanel above) on this row while enabled.</summary>

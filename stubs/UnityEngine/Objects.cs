@@ -29,11 +29,9 @@ namespace UnityEngine
         public override int GetHashCode() => System.Runtime.CompilerServices.RuntimeHelpers.GetHashCode(this);
         public override string ToString() => name;
 
-        public static T Instantiate<T>(T original) where T : Object => (T)Player.Clone(original, null, null);
-        public static T Instantiate<T>(T original, Vector3 position, Quaternion rotation) where T : Object => (T)Player.Clone(original, position, null);
-        public static T Instantiate<T>(T original, Transform parent) where T : Object => (T)Player.Clone(original, null, parent);
-        public static void Destroy(Object obj) => Player.Destroy(obj, 0f);
-        public static void Destroy(Object obj, float t) => Player.Destroy(obj, t);
+        public static T Instantiate<T>(T original) where T : Object => (T)Player.Clone(original, null);
+        public static T Instantiate<T>(T original, Vector3 position, Quaternion rotation) where T : Object => (T)Player.Clone(original, position);
+        public static void Destroy(Object obj) => Player.Destroy(obj);
         public static Object FindObjectOfType(Type type) => Player.FindObjectOfType(type);
         public static T FindObjectOfType<T>() where T : Object => (T)Player.FindObjectOfType(typeof(T));
     }
@@ -43,7 +41,6 @@ namespace UnityEngine
         internal readonly List<Component> components = new List<Component>();
         internal bool activeField = true;
 
-        public GameObject() : this("New Game Object") { }
         public GameObject(string name)
         {
             this.name = name;

@@ -29,7 +29,7 @@ namespace UnityEngine
         static readonly List<Invocation> invokes = new List<Invocation>();
         static readonly List<Coroutine> routines = new List<Coroutine>();
         static readonly List<Action> later = new List<Action>();
-        static readonly List<(Object target, double at)> destroyQueue = new List<(Object, double)>();
+        static readonly List<Object> destroyQueue = new List<Object>();
         static readonly HashSet<(Collider, Collider)> touching = new HashSet<(Collider, Collider)>();
         static readonly Dictionary<Collider, Vector3> lastPositions = new Dictionary<Collider, Vector3>();
 
@@ -55,7 +55,7 @@ namespace UnityEngine
         {
             objects.Clear(); invokes.Clear(); later.Clear(); routines.Clear(); destroyQueue.Clear();
             touching.Clear(); lastPositions.Clear(); Said.Clear(); Exceptions.Clear();
-            now = 0; Time.deltaTime = 0f; Time.timeScale = 1f; 
+            now = 0; Time.deltaTime = 0f; 
             QuitRequested = false; tapped = null; tapThisFrame = false; keyThisFrame = KeyCode.None;
             PlayerPrefs.Reload();
             Prime31.AdMob.Reset();
@@ -77,7 +77,7 @@ namespace UnityEngine
         public static void Frame(float seconds)
         {
             if (QuitRequested) return;
-            Time.deltaTime = seconds * Time.timeScale;
+            Time.deltaTime = seconds;
             now += Time.deltaTime;
             foreach (var action in later.ToList()) { later.Remove(action); Guard(action); }
             var behaviours = Behaviours().ToList();
@@ -263,7 +263,7 @@ namespace UnityEngine
 
         // ---- Instantiate and Destroy -----------------------------------------------------------------------
 
-        internal static Object Clone(Object original, Vector3? position, Transform parent)
+        internal static Object Clone(Object original, Vector3? position)
         {
             if (original is null) throw new ArgumentException("The Object you want to instantiate is null.");
             GameObject source = original is Component comp ? comp.gameObject : original as GameObject;
@@ -271,7 +271,6 @@ namespace UnityEngine
             var map = new Dictionary<Object, Object>();
             var copy = CloneTree(source, map);
             copy.name = source.name + "(Clone)";
-            copy.transform.SetParent(parent, false);
             if (position.HasValue) copy.transform.position = position.Value;
             foreach (var pair in map) if (pair.Key is Component from && !(from is Transform)) CopyFields(from, (Component)pair.Value, map);
             if (copy.activeInHierarchy) Propagate(copy, true);
@@ -324,19 +323,19 @@ namespace UnityEngine
             }
         }
 
-        internal static void Destroy(Object target, float delay)
+        internal static void Destroy(Object target)
         {
             if (target is null || target.destroyed) return;
-            destroyQueue.Add((target, now + delay));
+            destroyQueue.Add(target);
         }
 
         static void RunDestroyQueue()
         {
-            foreach (var item in destroyQueue.Where(d => d.at <= now + Epsilon).ToList())
+            foreach (var item in destroyQueue.ToList())
             {
                 destroyQueue.Remove(item);
-                if (item.target is GameObject go) DestroyObject(go);
-                else if (item.target is Component c && !c.destroyed) DestroyComponent(c);
+                if (item is GameObject go) DestroyObject(go);
+                else if (item is Component c && !c.destroyed) DestroyComponent(c);
             }
         }
 
