@@ -104,7 +104,7 @@ namespace UnityEngine
                 if (value == enabledField) return;
                 enabledField = value;
                 if (gameObject != null && gameObject.activeInHierarchy && awoken)
-                    Player.Send(this, value ? "OnEnable" : "OnDisable");
+                    Player.Call(this, value ? "OnEnable" : "OnDisable");
             }
         }
         public bool isActiveAndEnabled => enabledField && gameObject.activeInHierarchy;

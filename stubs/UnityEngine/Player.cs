@@ -169,7 +169,6 @@ namespace UnityEngine
             Debug.LogError(e.GetType().Name + ": " + e.Message + "\n" + e.StackTrace);
         }
 
-        internal static void Send(Behaviour b, string message) => Call(b, message);
 
         internal static void Activate(Behaviour b)
         {
