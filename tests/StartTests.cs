@@ -38,5 +38,28 @@ namespace Tests
             Assert.Equal("E " + game.Calculations(score), game.gameScoreLabel.text);
             Assert.Empty(Player.Exceptions);
         }
+
+        [Fact]
+        public void RestartCreditsTheTimeAwayToTheFarmAndTheRunningBoost()
+        {
+            var game = Game.Played();
+            PlayerPrefs.SetInt("magicautoclickonce", 3);
+            PlayerPrefs.SetInt("magicautoclick", 3);
+            Game.Click(game, "magicBallVideoClick");
+            Assert.True(game.watchAdpopupdoubleBalance.activeSelf);
+            Player.Run(125f);
+            Player.Pause(true);
+            string earned = PlayerPrefs.GetString("earnedvalue");
+            int boost = PlayerPrefs.GetInt("magicdoublebalance");
+
+            // ten minutes away: the times saved on pause move back
+            foreach (var key in new[] { "sysString", "sysStringmagicdoublebalance" })
+                PlayerPrefs.SetString(key, System.DateTime.FromBinary(long.Parse(PlayerPrefs.GetString(key))).AddMinutes(-10).ToBinary().ToString());
+            Game.Restart();
+            Player.Run(1f);
+            Assert.Equal((long.Parse(earned) + 10).ToString(), PlayerPrefs.GetString("earnedvalue"));
+            Assert.InRange(PlayerPrefs.GetInt("magicdoublebalance"), boost - 603, boost - 600);
+            Assert.Empty(Player.Exceptions);
+        }
     }
 }

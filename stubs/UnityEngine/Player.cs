@@ -1,5 +1,6 @@
 // Stand-in for the Unity player's loop: it holds the scene's objects and runs frames in game time — Start,
 // physics triggers, Update, Invoke and coroutines, then the Destroy queue — and takes a tap, a key, pause and quit.
+// As Unity does at launch, OnApplicationPause(false) follows each Awake and OnApplicationFocus(true) comes in the first frame.
 // A script's exception is logged as Unity logs it and the frame goes on; Exceptions keeps them for checks.
 using System;
 using System.Collections;
@@ -47,6 +48,7 @@ namespace UnityEngine
         internal static GameObject tapped;
         internal static bool tapThisFrame;
         internal static KeyCode keyThisFrame = KeyCode.None;
+        static bool launched;
 
         public static void Say(string line) { Said.Add(line); Console.WriteLine(line); }
 
@@ -56,7 +58,7 @@ namespace UnityEngine
             objects.Clear(); invokes.Clear(); later.Clear(); routines.Clear(); destroyQueue.Clear();
             touching.Clear(); lastPositions.Clear(); Said.Clear(); Exceptions.Clear();
             now = 0; Time.deltaTime = 0f; 
-            QuitRequested = false; tapped = null; tapThisFrame = false; keyThisFrame = KeyCode.None;
+            QuitRequested = false; launched = false; tapped = null; tapThisFrame = false; keyThisFrame = KeyCode.None;
             PlayerPrefs.Reload();
             Prime31.AdMob.Reset();
             Prime31.IAP.Reset();
@@ -86,6 +88,7 @@ namespace UnityEngine
                 b.started = true;
                 if (Call(b, "Start") is IEnumerator e) StartCoroutine((MonoBehaviour)b, e, null);
             }
+            if (!launched) { launched = true; foreach (var b in Behaviours().ToList()) Call(b, "OnApplicationFocus", true); }
             Triggers();
             foreach (var b in behaviours.Where(b => b.started && b.HasUpdate).ToList())
                 if (b.isActiveAndEnabled && !b.destroyed) Call(b, "Update");
@@ -172,7 +175,7 @@ namespace UnityEngine
 
         internal static void Activate(Behaviour b)
         {
-            if (!b.awoken) { b.awoken = true; Call(b, "Awake"); }
+            if (!b.awoken) { b.awoken = true; Call(b, "Awake"); Call(b, "OnApplicationPause", false); }
             if (b.enabled && !b.destroyed && b.gameObject.activeInHierarchy) Call(b, "OnEnable");
         }
 
