@@ -9,6 +9,7 @@ using UnityEngine;
 using System.Collections;
 using System;
 using System.Numerics;
+using Vector3 = UnityEngine.Vector3;
 
 public class CountDownTimer : MonoBehaviour
 {
@@ -18,6 +19,7 @@ public class CountDownTimer : MonoBehaviour
     private DateTime currentDate;
     private DateTime oldDate;
     int totaltimeDivide;
+    bool awayStampPending = true;
 
     public bool activatetimer;
 
@@ -102,13 +104,15 @@ public class CountDownTimer : MonoBehaviour
     public void GoToMinimize()
     {
         PlayerPrefs.SetString("sysString", DateTime.Now.ToBinary().ToString());
+        awayStampPending = true;
     }
 
     public void GoToMaximize() // When user will see Display making some task.
     {
         // Offline credit applies only once timeronlyonce is at least 1.
-        if (PlayerPrefs.GetInt("timeronlyonce") >= 1)
+        if (PlayerPrefs.GetInt("timeronlyonce") >= 1 && awayStampPending)
         {
+            awayStampPending = false;
             currentDate = System.DateTime.Now;
             long temp = Convert.ToInt64(PlayerPrefs.GetString("sysString"));
             DateTime oldTime = DateTime.FromBinary(temp);
