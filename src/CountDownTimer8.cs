@@ -69,6 +69,7 @@ public class CountDownTimer8 : MonoBehaviour
         // Saving each tick is what lets GoToMaximize rebuild the count, since GoToMinimize stores
         // only the time.
         PlayerPrefs.SetInt("magicterrotriestwohoursmoney", counterValue);
+        PlayerPrefs.SetString("sysStringmagicmoneyterrotriestwohours", DateTime.Now.ToBinary().ToString());
         StartCoroutine("StartCounter");
 
     }
