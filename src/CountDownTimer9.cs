@@ -16,6 +16,7 @@ public class CountDownTimer9 : MonoBehaviour
 	private int         value;
 	public  bool        activatetimer;
 	private GameManager gm;
+	private bool        resumePending    = true;
 
 	void Start()
 	{
@@ -46,14 +47,16 @@ public class CountDownTimer9 : MonoBehaviour
 	{
 		if (isGamePause)
 		{
+			resumePending = true;
 			GoToMinimize();
 		}
 	}
 
 	void OnApplicationFocus(bool isGameFocus)
 	{
-		if (isGameFocus)
+		if (isGameFocus && resumePending)
 		{
+			resumePending = false;
 			GoToMaximize();
 		}
 	}
