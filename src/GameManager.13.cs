@@ -617,6 +617,9 @@ public partial class GameManager : MonoBehaviour
                 reputationCashBoost.text = "Instant 200AE";
             }
 
+            territoryBool = false;
+            reputationBool = true;
+            operationBool = false;
         }
 
     }
