@@ -106,6 +106,10 @@ public partial class GameManager : MonoBehaviour
                 adBufferTimer = 0;
             } else
             {
+                if (interstitialAd != null)
+                {
+                    interstitialAd.Dispose();
+                }
                 interstitialAd = new AudienceNetwork.InterstitialAd("YOUR_PLACEMENT_ID");
                 // Register OnLoad and OnError callbacks
                 interstitialAd.Register(this.gameObject);

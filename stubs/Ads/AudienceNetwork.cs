@@ -12,6 +12,7 @@ namespace AudienceNetwork
 
         public InterstitialAd(string placementId) { this.placementId = placementId; }
         public void Register(GameObject gameObject) { }
+        public void Dispose() { } // Register holds nothing, so there is nothing to release
         public void LoadAd() => InterstitialAdDidLoad?.Invoke();
         public bool Show()
         {
