@@ -243,8 +243,8 @@ public partial class GameManager : MonoBehaviour
 			
 			//operationsPrice
 			PlayerPrefs.SetString("operationsPrice0","400");
-			PlayerPrefs.SetString("operationsPrice2","780");
-			PlayerPrefs.SetString("operationsPrice1","1200");
+			PlayerPrefs.SetString("operationsPrice1","780");
+			PlayerPrefs.SetString("operationsPrice2","1200");
 			PlayerPrefs.SetString("operationsPrice3","6500");
 			PlayerPrefs.SetString("operationsPrice4","13200");
 			PlayerPrefs.SetString("operationsPrice5","50000");
