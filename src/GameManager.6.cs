@@ -10,6 +10,7 @@
 using System.Collections;
 using System.Numerics;
 using UnityEngine;
+using Vector3 = UnityEngine.Vector3;
 using UnityEngine.UI;
 
 public partial class GameManager : MonoBehaviour
