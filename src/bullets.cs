@@ -1,7 +1,7 @@
 using System.Collections;
 using System.Collections.Generic;
 using UnityEngine;
-using System.Numerics;
+using BigInteger = System.Numerics.BigInteger;
 
 public class bullets : MonoBehaviour
 {
