@@ -239,7 +239,7 @@ public partial class GameManager : MonoBehaviour
 			BigInteger redValue4 = (BigInteger.Multiply (BigInteger.Parse (PlayerPrefs.GetString ("gamescore")), BigInteger.Parse ("40")));
 			BigInteger finalval4 = BigInteger.Divide (redValue4, BigInteger.Parse ("100"));
 			redLabel.text = "Pay Penalty  " + Calculations (finalval4.ToString ());
-			greenLabel.text = "Pay 4 x Wildcard";
+			greenLabel.text = "Pay 3 x Wildcard";
 			wildcardLabel.text = "X " + PlayerPrefs.GetInt ("wildcards");
 			PlayerPrefs.SetInt ("trackfbi5", 1);
 			RewardfbiReduced.SetActive (true);
@@ -327,8 +327,8 @@ public partial class GameManager : MonoBehaviour
 			}
 		}
 		if (fbiCardvalue == 5) {
-			if (PlayerPrefs.GetInt ("wildcards") >= 4) {
-				int remainingscore = PlayerPrefs.GetInt ("wildcards") - 4;
+			if (PlayerPrefs.GetInt ("wildcards") >= 3) {
+				int remainingscore = PlayerPrefs.GetInt ("wildcards") - 3;
 				PlayerPrefs.SetInt ("wildcards", remainingscore);
 				wildcardLabel.text = "X " + PlayerPrefs.GetInt ("wildcards");
 				fbiGreen.SetActive (true);

@@ -48,7 +48,7 @@ namespace Tests
         {
             var game = Raid();
             // card, wildcards spent by green, balance left by red (of 1000)
-            foreach (var (card, cards, red) in new[] { (1, 5, "300"), (4, 2, "800"), (5, 4, "600") })
+            foreach (var (card, cards, red) in new[] { (1, 5, "300"), (4, 2, "800"), (5, 3, "600") })
             {
                 PlayerPrefs.SetInt("wildcards", 10);
                 PlayerPrefs.SetString("gamescore", "1000");
