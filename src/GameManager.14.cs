@@ -42,6 +42,9 @@ public partial class GameManager : MonoBehaviour
                 farmproductioniap.SetActive(false);
                 autoClickerForveriap.SetActive(true);
             }
+            territoryBool = false;
+            reputationBool = false;
+            operationBool = true;
             if (PlayerPrefs.GetInt("purchasednoads") == 0 && adBufferTimer > 120)
             {
                 if (UnityEngine.Advertisements.Advertisement.IsReady("dailygifts"))
