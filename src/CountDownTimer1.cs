@@ -88,6 +88,7 @@ public class CountDownTimer1 : MonoBehaviour
         yield return new WaitForSeconds(1);
         counterValue--;
         PlayerPrefs.SetInt("watchadtimerbuffer", counterValue);
+        PlayerPrefs.SetString("sysStringwatchadbuffer", DateTime.Now.ToBinary().ToString());
         StartCoroutine("StartCounter");
 
     }

@@ -68,6 +68,7 @@ public class CountDownTimer10 : MonoBehaviour
         yield return new WaitForSeconds(1);
         counterValue--;
         PlayerPrefs.SetInt("magicdoublebalance", counterValue);
+        PlayerPrefs.SetString("sysStringmagicdoublebalance", DateTime.Now.ToBinary().ToString());
         StartCoroutine("StartCounter");
     }
 

@@ -70,6 +70,7 @@ public class CountDownTimer5 : MonoBehaviour
         // Because the count is saved on every tick, the resume calculation always starts from the
         // latest second and no save is needed on pause.
         PlayerPrefs.SetInt("autoactivateclicker", counterValue);
+        PlayerPrefs.SetString("sysStringautoclickeractivate", DateTime.Now.ToBinary().ToString());
         StartCoroutine("StartCounter");
     }
 

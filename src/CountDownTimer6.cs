@@ -68,6 +68,7 @@ public class CountDownTimer6 : MonoBehaviour
         yield return new WaitForSeconds(1);
         counterValue--;
         PlayerPrefs.SetInt("magicterrotriesmoney", counterValue);
+        PlayerPrefs.SetString("sysStringmagicmoneyterrotries", DateTime.Now.ToBinary().ToString());
         StartCoroutine("StartCounter");
     }
 

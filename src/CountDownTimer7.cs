@@ -71,6 +71,7 @@ public class CountDownTimer7 : MonoBehaviour
         yield return new WaitForSeconds(1);
         counterValue--;
         PlayerPrefs.SetInt("magicperclickmoney", counterValue);
+        PlayerPrefs.SetString("sysStringmagicmoneyperclick", DateTime.Now.ToBinary().ToString());
         StartCoroutine("StartCounter");
     }
 
