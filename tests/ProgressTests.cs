@@ -164,6 +164,17 @@ namespace Tests
             Game.Click(game, "MenuClick");
             Assert.True(game.Operations.activeSelf);
             Assert.False(game.Territory.activeSelf);
+
+            // the main buttons record the last panel too
+            Game.Click(game, "OperationsClose");
+            foreach (var panel in new[] { "Reputation", "Operations" })
+            {
+                Game.Click(game, panel + "Click");
+                Game.Click(game, panel + "Close");
+                Game.Click(game, "MenuClick");
+                Assert.True(Game.Field<GameObject>(game, panel).activeSelf);
+                Game.Click(game, panel + "Close");
+            }
             Assert.Empty(Player.Exceptions);
         }
 
@@ -277,6 +288,7 @@ namespace Tests
             Assert.Equal("800", Pref("operationsPrice0"));
             Game.Click(game, "CabineCinderella99Click");
             Assert.Equal("1600", Pref("totalcapacity"));
+            Assert.Equal("1560", Pref("operationsPrice1"));
             Assert.Empty(Player.Exceptions);
         }
     }
