@@ -48,7 +48,7 @@ namespace Example
         /// <summary>Objects the game opens from a click or a callback: they start hidden.</summary>
         static readonly HashSet<string> Hidden = new HashSet<string>
         {
-            // GameManager's tap gate (GameManager.40.cs)
+            // GameManager's tap gate (GameManager.TerritoriesGranadaToMogadishuAndUpdate.cs)
             "Reputation", "Territory", "Operations", "customization", "farm", "store", "ClaimGift", "fbi", "commonPopUp",
             "MagicBallPopUp", "inlinewebView", "autoclickerPopUp", "farmUnlockpopup", "fbiGreen", "fbiRed", "fbiclaimReward",
             "tutorial", "tutorial1", "tutorial2", "tutoria3", "tutorial4", "QuitApplication", "storePopUp", "customizePopup",
