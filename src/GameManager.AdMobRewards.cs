@@ -20,7 +20,7 @@ using System.Numerics;
 
 public partial class GameManager : MonoBehaviour {
 
-#region roundUpload
+#region AdMob rewarded video
     private void rewardBasedAdRewardedUserEvent(string type, float amount)
 
     {
@@ -1427,7 +1427,7 @@ public partial class GameManager : MonoBehaviour {
                 magicBallVideofbiearthDoublebool = false;
             }
 
-            #endregion roundUpload
+            #endregion AdMob rewarded video
         }
 
     }

@@ -11,7 +11,7 @@ public partial class GameManager : MonoBehaviour
 {
 
     
-    #region ceremonyextralevelns
+    #region level thresholds
     private void commonlevelCalucation()
     {
         if (PlayerPrefs.GetInt("maincurrentlevel2") == 0 && BigInteger.Parse(PlayerPrefs.GetString("levelindicate")) >= BigInteger.Parse("10000") && BigInteger.Parse(PlayerPrefs.GetString("levelindicate")) < BigInteger.Parse("70000"))

@@ -5,7 +5,7 @@ using UnityEngine.UI;
 
 public partial class GameManager : MonoBehaviour
 {
-    #region BetRepOne.....................
+    #region Student and Junkie
     //Student & junkie
     //student reputation panel
     public void StudentClick()
