@@ -33,7 +33,7 @@ namespace Tests
             foreach (var go in hidden) Assert.False(go.activeSelf, go.name);
         }
 
-        // ---- the farm and the timers (issue 6) ----
+        // ---- the farm and the timers ----
 
         [Fact]
         public void TheFarmFillsEachMinuteAndIsCollectedIntoTheScore()
@@ -116,7 +116,7 @@ namespace Tests
             Assert.Empty(Player.Exceptions);
         }
 
-        // ---- the store, purchases, auto clickers and customization (issue 7) ----
+        // ---- the store, purchases, auto clickers and customization ----
 
         [Fact]
         public void UnpaidPurchasesCloseTheWaitPopupAndGrantNothing()
